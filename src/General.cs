@@ -13,9 +13,6 @@ namespace Project_1
            Console.Title = "Cryptic: Placeholder";
            Console.ForegroundColor = ConsoleColor.Cyan;
 
-           string EYK = "[Cryptic] Enter Your Key: ";
-
-
            Console.WriteLine("Welcome To Placeholder!");
            Console.WriteLine("");
            Console.WriteLine("░█████╗░██████╗░██╗░░░██╗██████╗░████████╗██╗░█████╗░");
@@ -26,7 +23,7 @@ namespace Project_1
            Console.WriteLine("░╚════╝░╚═╝░░╚═╝░░░╚═╝░░░╚═╝░░░░░░░░╚═╝░░░╚═╝░╚════╝░");
            Console.WriteLine("");
            await Task.Delay(200);
-           Console.WriteLine(EYK);
+           Console.WriteLine("[Cryptic] Enter Your Key: ");
            // ReadLine returns null when input has ended, and null never equals the key, so that
            // case takes the rejection branch.
            string CRL = Console.ReadLine();
