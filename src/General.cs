@@ -52,10 +52,10 @@ namespace Project_1
                 Console.WriteLine("░╚════╝░╚═╝░░╚═╝░░░╚═╝░░░╚═╝░░░░░░░░╚═╝░░░╚═╝░╚════╝░");
                 Console.WriteLine("");
                 Console.WriteLine("[Cryptic] Please Type 'C!Main' to Enter");
-                string MainC = Console.ReadLine();
+                string mainCommand = Console.ReadLine();
                 // Any other text, including different casing, skips the menu and goes straight to
                 // the final key wait.
-                if(MainC == "C!Main") {
+                if(mainCommand == "C!Main") {
                     Console.WriteLine("Please Select One!");
                     Console.WriteLine("");
                     Console.WriteLine("Main List");
@@ -66,22 +66,22 @@ namespace Project_1
                     Console.WriteLine("Credits: C!Credits");
                     Console.WriteLine("----------------");
                     // Only one command is read; the menu does not loop after it.
-                    string Com = Console.ReadLine();
+                    string command = Console.ReadLine();
                     // These are separate ifs, but the values are distinct, so at most one matches;
                     // an unknown command prints nothing.
-                    if(Com == "C!Server") {
+                    if(command == "C!Server") {
                         Console.WriteLine("");
                         Console.WriteLine("Main Server: https://discord.gg/exampleinvite");
                     }
-                    if(Com == "C!Social") {
+                    if(command == "C!Social") {
                         Console.WriteLine("");
                         Console.WriteLine("Github:https://github.com/sample-dev");
                     }
-                    if(Com == "C!Info") {
+                    if(command == "C!Info") {
                         Console.WriteLine("");
                         Console.WriteLine("Cryptic Universal Tool Made 8/20/23");
                     }
-                    if(Com == "C!Credits") {
+                    if(command == "C!Credits") {
                         Console.WriteLine("");
                         Console.WriteLine("Made By SampleDev");
                     }
